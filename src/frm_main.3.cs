@@ -1,0 +1,277 @@
+namespace smspro
+{
+    using System;
+    using System.Data;
+    using System.Drawing;
+    using System.Net;
+    using System.Timers;
+    using System.Windows.Forms;
+
+    public partial class frm_main : Form
+    {
+        /// <summary>
+        /// The checks run as an else-if chain, so only the first empty field among country, mail
+        /// and phone gets an error mark at a time.
+        /// </summary>
+        private void gradientNavigationButton20_Click(object sender, System.EventArgs e)
+        {
+            this.errorProvider1.Clear();
+            bool flag = false;
+            if (this.t_country.Text == "")
+            {
+                this.errorProvider1.SetError(this.t_country, "أدخل البيانات ");
+                flag = true;
+            }
+            else if (this.t_mail.Text == "")
+            {
+                this.errorProvider1.SetError(this.t_mail, "أدخل البيانات ");
+                flag = true;
+            }
+            else if (this.t_phone.Text == "")
+            {
+                this.errorProvider1.SetError(this.t_phone, "أدخل البيانات ");
+                flag = true;
+            }
+            if (!flag)
+            {
+                DialogResult result = MessageBox.Show("سيتم تعديل البيانات", "تعديل البيانات", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (result != DialogResult.Cancel)
+                {
+                    WebClient client = new WebClient();
+                    string str = "";
+                    try
+                    {
+                        // The typed values are appended to the query string exactly as entered.
+                        str = client.DownloadString(this.url + "&action=editprofile&mail=" + this.t_mail.Text + "&country=" + this.t_country.Text + "&mob=" + this.t_phone.Text);
+                    }
+                    catch
+                    {
+                        // Every exception becomes "errormsg", so a network failure and a server
+                        // reply of exactly that text take the same failure path.
+                        str = "errormsg";
+                    }
+                    if (str == "errormsg")
+                    {
+                        MessageBox.Show("لم يتم تعديل البيانات");
+                    }
+                    else
+                    {
+                        // The cached user fields change only after a reply other than "errormsg",
+                        // so a failed update leaves the old values in place.
+                        this.useremail = this.t_mail.Text;
+                        this.userphone = this.t_phone.Text;
+                        this.usercountry = this.t_country.Text;
+                        MessageBox.Show("تم تعديل البيانات");
+                    }
+                }
+            }
+        }
+
+        private void gradientNavigationButton21_Click(object sender, System.EventArgs e)
+        {
+            // This only raises the flag; nothing is stopped here.
+            this.sendstoped = true;
+        }
+
+        private void ar_label_Click(object sender, System.EventArgs e)
+        {
+        }
+
+        private void gradientNavigationButton21_Click_1(object sender, System.EventArgs e)
+        {
+            // The table is rebuilt from messageslist in list order, so grid row i shows
+            // messageslist[i]. Deletion depends on this.
+            this.readmsgs();
+            DataTable table = new DataTable();
+            table.Columns.Add("msgtext");
+            table.Columns.Add("date");
+            table.Columns.Add("status");
+            table.Rows.Clear();
+            this.dataGridView1.DataSource = table;
+            foreach (messageitem item in this.messageslist)
+            {
+                string str = "";
+                try
+                {
+                    // If the stored date does not parse as a number, the date cell stays empty and
+                    // the row is still added.
+                    str = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
+                }
+                catch
+                {
+                }
+                table.Rows.Add(new object[] { item.msgtext, str, item.status });
+            }
+        }
+
+        private void gradientNavigationButton13_Click(object sender, System.EventArgs e)
+        {
+            DialogResult result = MessageBox.Show("سيتم حذف الرسالة", "حذف الرسالة", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+            if (result != DialogResult.Cancel)
+            {
+                WebClient client = new WebClient();
+                string str = "";
+                try
+                {
+                    // The selected row's index is used directly as the index into messageslist,
+                    // which holds only while the grid order matches the list order.
+                    str = client.DownloadString(((this.url + "&action=deletemsg&id=") + ((messageitem) this.messageslist[this.dataGridView1.SelectedRows[0].Index]).id));
+                }
+                catch
+                {
+                    str = "errormsg";
+                }
+                if (str == "errormsg")
+                {
+                    MessageBox.Show(str);
+                }
+                else
+                {
+                    // The message is removed from the local list only after the server call did
+                    // not report "errormsg". The grid is then rebuilt so row indexes line up with
+                    // the list again.
+                    this.messageslist.RemoveAt(this.dataGridView1.SelectedRows[0].Index);
+                    DataTable table = new DataTable();
+                    table.Columns.Add("msgtext");
+                    table.Columns.Add("date");
+                    table.Columns.Add("status");
+                    table.Rows.Clear();
+                    this.dataGridView1.DataSource = table;
+                    foreach (messageitem item in this.messageslist)
+                    {
+                        string str2 = "";
+                        try
+                        {
+                            str2 = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
+                        }
+                        catch
+                        {
+                        }
+                        table.Rows.Add(new object[] { item.msgtext, str2, item.status });
+                    }
+                }
+            }
+        }
+		
+        private void dataGridView7_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            // Only data cells in column 0 are drawn here; the header row (index -1) and other
+            // columns keep the default painting.
+            if ((e.ColumnIndex == 0) && (e.RowIndex >= 0))
+			{
+				e.Handled = true;
+				Graphics graphics = e.Graphics;
+				bool flag = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
+				Color forecolor = flag ? e.CellStyle.SelectionForeColor :e.CellStyle.ForeColor;
+				Color backColor = flag ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+				Font phoneFont = new Font("Tahoma", 8.25f, FontStyle.Bold);
+				// Group-link rows take their colors from the item's HTML color strings, but a
+				// selected row still uses the selection colors.
+				if (((phoneitem)this.resultsent[e.RowIndex]).isgrouplink)
+				{
+					backColor = flag ? e.CellStyle.SelectionBackColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).Bcolor);
+					forecolor = flag ? e.CellStyle.SelectionForeColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).forecolor);
+				}
+				string phonename = ((phoneitem)this.resultsent[e.RowIndex]).name;
+				string phonenumber = ((phoneitem)this.resultsent[e.RowIndex]).phone;
+				Size phoneSize = TextRenderer.MeasureText(e.Graphics, phonename, phoneFont);
+				// The left 20 pixels are left unused, and both text lines share this left edge and
+				// width.
+				int phoneLeft = e.CellBounds.Left + e.CellStyle.Padding.Left + 20;
+				int phoneTop = e.CellBounds.Top + e.CellStyle.Padding.Top;
+				int phoneWidth = e.CellBounds.Width - (e.CellStyle.Padding.Left + e.CellStyle.Padding.Right+20);
+				int phoneHeight = phoneSize.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
+				graphics.FillRectangle(new SolidBrush(backColor), e.CellBounds);
+            TextRenderer.DrawText(e.Graphics, phonename, phoneFont, new Rectangle(phoneLeft, phoneTop, phoneWidth, phoneHeight), forecolor, TextFormatFlags.EndEllipsis | TextFormatFlags.Right | TextFormatFlags.RightToLeft);
+            Font numberFont = e.CellStyle.Font;
+            // The number line starts one pixel above the bottom of the name line and uses the same
+            // height, so the two lines overlap by one pixel.
+            phoneTop = phoneTop + phoneHeight-1;
+            TextRenderer.DrawText(e.Graphics, phonenumber, numberFont, new Rectangle(phoneLeft, phoneTop, phoneWidth, phoneHeight), forecolor, TextFormatFlags.EndEllipsis | TextFormatFlags.Right | TextFormatFlags.RightToLeft);
+            e.Handled = true;
+			}
+		
+		
+        }
+
+        private void dateTimePicker1_ValueChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void hh_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void t_phone_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Backspace is always allowed. Any other key needs a code from 0x20 to 0x5E or from
+            // 0x3D to 0x7A, which together cover 0x20 to 0x7A, and the text must be under 11
+            // characters before the key. For example, "7" (0x37) is accepted at length 10 and
+            // rejected at length 11.
+            if ((e.KeyChar != '\b') && !((((e.KeyChar >= ' ') && (e.KeyChar < '_')) || ((e.KeyChar > '<') && (e.KeyChar < '{'))) && (this.t_phone.Text.Length < 11)))
+            {
+                e.Handled = true;
+            }
+        }
+
+
+
+        private void t_search_KeyPress(object sender, KeyPressEventArgs e)
+        {
+        }
+
+        private void comboBox1_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+        }
+
+        private void dataGridView5_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+        }
+
+        private void timer1_Tick(object sender, System.EventArgs e)
+        {
+            double space = Convert.ToDouble(this.local_time) - Convert.ToDouble(this.site_time);
+            DateTime datetime = ConvertFromUnixTimestamp(Convert.ToDouble(this.site_time));
+        }
+
+        private void sender_2_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            // Empty text leaves flag true.
+            bool flag = true;
+            for (int i = 0; i < this.sender_2.Text.Length; i++)
+            {
+                this.aaaa = this.sender_2.Text[i];
+                // A character from 0x20 to 0x5E keeps flag true. The first character from 0x5F to
+                // 0x7A, such as a lowercase letter, sets it false and ends the scan.
+                if ((this.aaaa >= 0x20) && (this.aaaa < 0x5f))
+                {
+                    flag = true;
+                    continue;
+                }
+                if ((this.aaaa > 60) && (this.aaaa < 0x7b))
+                {
+                    flag = false;
+                    break;
+                }
+            }
+            // Convert.ToInt32 throws unless sender_length holds an integer. A key that fails the
+            // check is still let through unless the text already has 11 or more characters.
+            if ((e.KeyChar != '\b') && !(((flag && (e.KeyChar > ' ')) && (e.KeyChar < '_')) && (this.sender_2.Text.Length < Convert.ToInt32(this.sender_length))))
+            {
+                if (this.sender_2.Text.Length >= 11)
+                {
+                    e.Handled = true;
+                }
+            }
+        }
+		
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (this.components != null))
+            {
+                this.components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
