@@ -158,10 +158,8 @@ namespace smspro
         {
             if (e.KeyChar == (char)13 | (e.KeyChar == (char)32))
             {
-                frm_main f = new frm_main();
-              
-                f.Show();
-                this.Hide();
+                e.Handled = true;
+                gradientNavigationButton14_Click(sender, e);
             }
         }
 

@@ -512,6 +512,7 @@ namespace smspro
 
         private void comboBox2_DrawItem(object sender, DrawItemEventArgs e)
         {
+            if (e.Index < 0) return;
             Graphics g = e.Graphics;
             Font font = new Font("Tahoma", 9);
             Rectangle rect = e.Bounds;

@@ -869,5 +869,140 @@ namespace smspro
 		{
 			DialogResult result = MessageBox.Show("سيتم حذف البوابة", "حذف البوابة", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
 		}
+
+		/// <summary>
+		/// Reads the signed-in user's record from url. A "failed" reply, or no answer, tells the
+		/// user and sets loginfailed.
+		/// </summary>
+		public void readuser()
+		{
+			string reply;
+			try
+			{
+				WebClient client = new WebClient();
+				client.Encoding = System.Text.Encoding.UTF8;
+				reply = client.DownloadString(url);
+				if (reply != "failed")
+				{
+					doc = new XPathDocument(new StringReader(reply));
+					nav = doc.CreateNavigator();
+				}
+			}
+			catch
+			{
+				reply = null;
+			}
+			if (reply == null || reply == "failed")
+			{
+				MessageBox.Show(reply == null ? "لا يمكن الاتصال بالموقع" : "خطأ فى البيانات");
+				loginfailed = true;
+				return;
+			}
+			loginfailed = false;
+			userID = uservalue("id");
+			userbalance = uservalue("balance");
+			usercountry = uservalue("country");
+			userphone = uservalue("phone");
+			useremail = uservalue("email");
+			userhits = uservalue("hits");
+			senders = uservalue("senders");
+			sender2 = uservalue("sender2");
+			sender_length = uservalue("sender_length");
+			site_time = uservalue("time");
+			local_time = ConvertToUnixTimestamp(DateTime.Now).ToString();
+			l_balance.Text = userbalance;
+			t_useraccount.Text = username;
+		}
+
+		string uservalue(string name)
+		{
+			return nav.SelectSingleNode("/user/" + name).Value;
+		}
+
+		/// <summary>
+		/// Fills groupslist, with each group's numbers, from action=groups. No answer leaves it
+		/// empty.
+		/// </summary>
+		public void readxml()
+		{
+			groupslist.Clear();
+			try
+			{
+				doc = new XPathDocument(url + "&action=groups");
+				nav = doc.CreateNavigator();
+				expr = nav.Compile("/groups/group");
+				expr2 = nav.Compile("phone");
+				iterator = nav.Select(expr);
+				while (iterator.MoveNext())
+				{
+					groups g = new groups();
+					g.id = Convert.ToInt64(iterator.Current.GetAttribute("id", ""));
+					g.name = iterator.Current.GetAttribute("name", "");
+					g.count = Convert.ToInt32(iterator.Current.GetAttribute("count", ""));
+					g.Bcolor = iterator.Current.GetAttribute("bcolor", "");
+					g.forecolor = iterator.Current.GetAttribute("forecolor", "");
+					iterator2 = iterator.Current.Select(expr2);
+					while (iterator2.MoveNext())
+					{
+						g.items.Add(readphone(iterator2.Current));
+					}
+					groupslist.Add(g);
+				}
+			}
+			catch{}
+		}
+
+		/// <summary>
+		/// Fills messageslist from action=msgs with the messages dated from dateTimePicker4 to
+		/// dateTimePicker5. No answer leaves it empty.
+		/// </summary>
+		public void readmsgs()
+		{
+			messageslist = new ArrayList();
+			try
+			{
+				doc = new XPathDocument(url + "&action=msgs&from=" + ConvertToUnixTimestamp(dateTimePicker4.Value) + "&to=" + ConvertToUnixTimestamp(dateTimePicker5.Value));
+				nav = doc.CreateNavigator();
+				expr = nav.Compile("/msgs/msg");
+				expr2 = nav.Compile("phone");
+				iterator = nav.Select(expr);
+				while (iterator.MoveNext())
+				{
+					msgitem = new messageitem();
+					msgitem.id = Convert.ToInt64(iterator.Current.GetAttribute("id", ""));
+					msgitem.date = iterator.Current.GetAttribute("date", "");
+					msgitem.status = iterator.Current.GetAttribute("status", "");
+					msgitem.from = iterator.Current.GetAttribute("from", "");
+					msgitem.from2 = iterator.Current.GetAttribute("from2", "");
+					msgitem.msgtext = iterator.Current.SelectSingleNode("text").Value;
+					iterator2 = iterator.Current.Select(expr2);
+					while (iterator2.MoveNext())
+					{
+						msgitem.sentphones.Add(readphone(iterator2.Current));
+					}
+					messageslist.Add(msgitem);
+				}
+			}
+			catch{}
+		}
+
+		static phoneitem readphone(XPathNavigator phone)
+		{
+			phoneitem p = new phoneitem();
+			p.id = Convert.ToInt64(phone.GetAttribute("id", ""));
+			p.name = phone.GetAttribute("name", "");
+			p.phone = phone.GetAttribute("phone", "");
+			return p;
+		}
+
+		static DateTime ConvertFromUnixTimestamp(double timestamp)
+		{
+			return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddSeconds(timestamp).ToLocalTime();
+		}
+
+		static long ConvertToUnixTimestamp(DateTime date)
+		{
+			return (long)(date.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalSeconds;
+		}
     }
 }
