@@ -53,6 +53,7 @@ namespace smspro
             this.button1.Location = new System.Drawing.Point(30, 45);
             this.button1.Name = "button1";
             this.button1.Size = new System.Drawing.Size(210, 23);
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // btn_add
             // 
@@ -60,6 +61,7 @@ namespace smspro
             this.btn_add.Name = "btn_add";
             this.btn_add.Size = new System.Drawing.Size(127, 34);
             this.btn_add.Text = "إضافة";
+            this.btn_add.Click += new System.EventHandler(this.btn_add_Click);
             // 
             // btn_edit
             // 
@@ -67,6 +69,7 @@ namespace smspro
             this.btn_edit.Name = "btn_edit";
             this.btn_edit.Size = new System.Drawing.Size(127, 34);
             this.btn_edit.Text = "تعديل";
+            this.btn_edit.Click += new System.EventHandler(this.btn_edit_Click);
             // 
             // gradientNavigationButton1
             // 
@@ -74,6 +77,7 @@ namespace smspro
             this.gradientNavigationButton1.Name = "gradientNavigationButton1";
             this.gradientNavigationButton1.Size = new System.Drawing.Size(127, 34);
             this.gradientNavigationButton1.Text = "إلغاء الأمر";
+            this.gradientNavigationButton1.Click += new System.EventHandler(this.gradientNavigationButton1_Click);
             // 
             // errorProvider1
             // 

@@ -75,6 +75,7 @@ namespace smspro
             this.add.Name = "add";
             this.add.Size = new System.Drawing.Size(127, 34);
             this.add.Text = "إضافة";
+            this.add.Click += new System.EventHandler(this.add_Click);
             // 
             // btn_edit
             // 
@@ -82,6 +83,7 @@ namespace smspro
             this.btn_edit.Name = "btn_edit";
             this.btn_edit.Size = new System.Drawing.Size(127, 34);
             this.btn_edit.Text = "تعديل";
+            this.btn_edit.Click += new System.EventHandler(this.btn_edit_Click);
             // 
             // gradientNavigationButton1
             // 
@@ -89,6 +91,7 @@ namespace smspro
             this.gradientNavigationButton1.Name = "gradientNavigationButton1";
             this.gradientNavigationButton1.Size = new System.Drawing.Size(127, 34);
             this.gradientNavigationButton1.Text = "إلغاء الأمر";
+            this.gradientNavigationButton1.Click += new System.EventHandler(this.gradientNavigationButton1_Click);
             // 
             // errorProvider1
             // 
