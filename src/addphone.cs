@@ -60,6 +60,8 @@ namespace smspro
 			p.name = name.Text;
 			p.phone = phone.Text;
 			groups g = (groups)main.groupslist[comboBox2.SelectedIndex];
+			p.Bcolor = g.Bcolor;
+			p.forecolor = g.forecolor;
 			g.items.Add(p);
 			g.count++;
 			main.t_search_TextChanged(this, e);

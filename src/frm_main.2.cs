@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Text;
 using System.IO;
 using System.Data;
@@ -66,6 +67,8 @@ namespace smspro
 
             if (e.ColumnIndex == 0 && e.RowIndex >= 0)
             {
+                // dataGridView5 rows line up with searchitems, dataGridView6 rows with senditems.
+                ArrayList items = sender == dataGridView5 ? searchitems : senditems;
                 Graphics g = e.Graphics;
 
                 bool selected = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
@@ -75,27 +78,27 @@ namespace smspro
                 Color foreground = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
                 Color background = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
                 Font largeFont = new Font("Tahoma", 8.25f, FontStyle.Bold);
-                if (((phoneitem)senditems[e.RowIndex]).isgrouplink)
+                if (((phoneitem)items[e.RowIndex]).isgrouplink)
                 {
-                    background = selected ? e.CellStyle.SelectionBackColor : ColorTranslator.FromHtml(((phoneitem)senditems[e.RowIndex]).Bcolor);
-                    foreground = selected ? e.CellStyle.SelectionForeColor : ColorTranslator.FromHtml(((phoneitem)senditems[e.RowIndex]).forecolor);
+                    background = selected ? e.CellStyle.SelectionBackColor : ColorTranslator.FromHtml(((phoneitem)items[e.RowIndex]).Bcolor);
+                    foreground = selected ? e.CellStyle.SelectionForeColor : ColorTranslator.FromHtml(((phoneitem)items[e.RowIndex]).forecolor);
 
                 }
 
                 String text = "";
                 String statustext = "";
-                if (((phoneitem)senditems[e.RowIndex]).name.Length == 0)
+                if (((phoneitem)items[e.RowIndex]).name.Length == 0)
                 {
 
-                    text = ((phoneitem)senditems[e.RowIndex]).phone;
+                    text = ((phoneitem)items[e.RowIndex]).phone;
                 }
                 else
                 {
-                    text = ((phoneitem)senditems[e.RowIndex]).name;
+                    text = ((phoneitem)items[e.RowIndex]).name;
 
                 }
 
-                statustext = ((phoneitem)senditems[e.RowIndex]).phone;
+                statustext = ((phoneitem)items[e.RowIndex]).phone;
 
 
 
@@ -118,7 +121,7 @@ namespace smspro
 
                 if (!selected)
                 {
-                    foreground = ColorTranslator.FromHtml(((phoneitem)senditems[e.RowIndex]).forecolor);
+                    foreground = ColorTranslator.FromHtml(((phoneitem)items[e.RowIndex]).forecolor);
 
                     
                 }
@@ -235,6 +238,12 @@ namespace smspro
         private void tree_groups_DoubleClick(object sender, EventArgs e)
         {
 
+        }
+
+        private void tree_groups_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            groupindex = e.Node.Index;
+            search();
         }
 
         private void tree_groups_DoubleClick_1(object sender, EventArgs e)

@@ -69,8 +69,67 @@ namespace smspro
 
         private void gradientNavigationButton21_Click(object sender, System.EventArgs e)
         {
-            // This only raises the flag; nothing is stopped here.
+            // This raises the flag that gradientNavigationButton15_Click checks before each item.
             this.sendstoped = true;
+        }
+
+        /// <summary>
+        /// Sends the message with one request an item of the send list: a group by its id in
+        /// sendgroups, a number by itself, at the set time when checkBox1 is checked. The window
+        /// keeps answering between items, so the stop button can end the run.
+        /// </summary>
+        private void gradientNavigationButton15_Click(object sender, System.EventArgs e)
+        {
+            if (this.senditems.Count == 0 || this.message.Text == "")
+            {
+                MessageBox.Show(this.senditems.Count == 0 ? "قائمة الارسال فارغة" : "اكتب نص الرسالة");
+                return;
+            }
+            string time = "";
+            if (this.checkBox1.Checked)
+            {
+                time = "&time=" + ConvertToUnixTimestamp(this.dateTimePicker1.Value.Date.AddHours(Convert.ToInt32("0" + this.hh.Text)).AddMinutes(Convert.ToInt32("0" + this.mm.Text)));
+            }
+            this.sendstoped = false;
+            this.sendcount = 0;
+            this.sentresult = "";
+            this.resultsent.Clear();
+            this.dataGridView7.Rows.Clear();
+            this.progressBar1.Maximum = this.senditems.Count;
+            this.progressBar1.Value = 0;
+            WebClient client = new WebClient();
+            client.Encoding = System.Text.Encoding.UTF8;
+            foreach (phoneitem item in this.senditems.ToArray())
+            {
+                if (this.sendstoped)
+                {
+                    break;
+                }
+                string to = item.isgrouplink ? "&groupe=" + ((groups)this.sendgroups[(int)item.id]).id : "&mob=" + Uri.EscapeDataString(item.phone);
+                string str;
+                try
+                {
+                    str = client.DownloadString(this.sendurl + to + "&sender=" + Uri.EscapeDataString(this.fromsg.Text) + "&sender2=" + Uri.EscapeDataString(this.sender_2.Text) + "&msg=" + Uri.EscapeDataString(this.message.Text) + time);
+                }
+                catch (Exception ex)
+                {
+                    str = ex.Message;
+                }
+                if (str == "success")
+                {
+                    this.sendcount++;
+                    this.resultsent.Add(item);
+                    this.dataGridView7.Rows.Add(new object[] { item.id });
+                }
+                else
+                {
+                    this.sentresult += item.name + " " + item.phone + ": " + str + "\n";
+                }
+                this.progressBar1.Value++;
+                Application.DoEvents();
+            }
+            MessageBox.Show("تم الارسال إلى " + this.sendcount + " من " + this.senditems.Count + "\n" + this.sentresult);
+            this.readuser();
         }
 
         private void ar_label_Click(object sender, System.EventArgs e)

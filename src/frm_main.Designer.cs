@@ -162,6 +162,7 @@ namespace smspro
             this.tree_groups.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.tree_groups.TabIndex = 0;
             this.tree_groups.DoubleClick += new System.EventHandler(this.tree_groups_DoubleClick_1);
+            this.tree_groups.AfterSelect += new System.Windows.Forms.TreeViewEventHandler(this.tree_groups_AfterSelect);
             // 
             // contextMenuStrip1
             // 
@@ -288,6 +289,7 @@ namespace smspro
             this.dataGridView5.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView5.Size = new System.Drawing.Size(220, 280);
             this.dataGridView5.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dataGridView5_CellDoubleClick);
+            this.dataGridView5.CellPainting += new System.Windows.Forms.DataGridViewCellPaintingEventHandler(this.dataGridView6_CellPainting);
             // 
             // Column_Arrange
             // 
@@ -516,6 +518,7 @@ namespace smspro
             this.gradientNavigationButton15.Name = "gradientNavigationButton15";
             this.gradientNavigationButton15.Size = new System.Drawing.Size(105, 30);
             this.gradientNavigationButton15.Text = "إرسال";
+            this.gradientNavigationButton15.Click += new System.EventHandler(this.gradientNavigationButton15_Click);
             // 
             // gradientNavigationButton21
             // 

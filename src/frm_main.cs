@@ -944,7 +944,10 @@ namespace smspro
 					iterator2 = iterator.Current.Select(expr2);
 					while (iterator2.MoveNext())
 					{
-						g.items.Add(readphone(iterator2.Current));
+						phitem = readphone(iterator2.Current);
+						phitem.Bcolor = g.Bcolor;
+						phitem.forecolor = g.forecolor;
+						g.items.Add(phitem);
 					}
 					groupslist.Add(g);
 				}
