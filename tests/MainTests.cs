@@ -86,7 +86,7 @@ public class MainTests : IDisposable
         Ui.Page(main, 0);
         Ui.Page(main, 3);
         Assert.Equal("new@example.org", Ui.Find<TextBox>(main, "t_mail").Text);
-        Assert.Equal("new@example.org", ui.Backend.Answer("/smspro/api.php", new System.Collections.Generic.Dictionary<string, string> { { "action", "forgetpass" }, { "mail", "new@example.org" } }) == "success" ? "new@example.org" : "");
+        Assert.Equal("success", ui.Backend.Answer("/smspro/api.php", new System.Collections.Generic.Dictionary<string, string> { { "action", "forgetpass" }, { "mail", "new@example.org" } }));
     }
 
     [Fact]
