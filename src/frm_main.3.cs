@@ -90,6 +90,8 @@ namespace smspro
             {
                 time = "&time=" + ConvertToUnixTimestamp(this.dateTimePicker1.Value.Date.AddHours(Convert.ToInt32("0" + this.hh.Text)).AddMinutes(Convert.ToInt32("0" + this.mm.Text)));
             }
+            // The button still holds the mouse capture from its click: let the stop button get the next one.
+            this.gradientNavigationButton15.Capture = false;
             this.sendstoped = false;
             this.sendcount = 0;
             this.sentresult = "";

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using smspro;
 using Xunit;
@@ -74,6 +75,26 @@ public class SendTests : IDisposable
         Assert.Equal(3, Ui.Find<DataGridView>(main, "dataGridView7").Rows.Count);
         Assert.Equal("95", Ui.Find<Label>(main, "l_balance").Text);
         Assert.Matches("^hi sent \\d+ 201000000003;hi sent \\d+ 201000000004;hi sent \\d+ 201000000003,201000000004,201000000005$", History());
+    }
+
+    [Fact]
+    public void AMouseClickOnStopEndsTheSend()
+    {
+        Type(string.Join(",", Enumerable.Range(0, 400).Select(i => (203000000000L + i).ToString())));
+        Ui.Find<TextBox>(main, "message").Text = "hi";
+        Control send = Ui.Find<Control>(main, "gradientNavigationButton15"), stop = Ui.Find<Control>(main, "gradientNavigationButton21");
+        System.Drawing.Point sendAt = send.PointToScreen(new System.Drawing.Point(send.Width / 2, send.Height / 2));
+        System.Drawing.Point stopAt = stop.PointToScreen(new System.Drawing.Point(stop.Width / 2, stop.Height / 2));
+        // Apart by more than a double click's time, as a user clicks them.
+        Thread user = new Thread(() => { Ui.MouseClick(sendAt); Thread.Sleep(700); Ui.MouseClick(stopAt); });
+        user.Start();
+        for (DateTime end = DateTime.Now.AddSeconds(30); ui.Boxes.Count == 0 && DateTime.Now < end; Thread.Sleep(5)) Application.DoEvents();
+        string[] sent = History().Split(';').Select(m => m.Split(' ').Last()).ToArray();
+        // Items past the balance of 100 fail and are listed after the count.
+        Assert.StartsWith("تم الارسال إلى " + sent.Length + " من 400\n", ui.Boxes.Single());
+        Assert.Equal(sent.Distinct(), sent);
+        Assert.InRange(Ui.Find<ProgressBar>(main, "progressBar1").Value, sent.Length, 399);
+        Assert.Equal((100 - sent.Length).ToString(), Ui.Find<Label>(main, "l_balance").Text);
     }
 
     [Fact]

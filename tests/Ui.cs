@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using SmsBackend;
 
@@ -59,6 +60,21 @@ public class Ui : IDisposable
     public static void Click(Control c)
     {
         Call(c, "OnClick", EventArgs.Empty);
+    }
+
+    [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
+    [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);
+    [DllImport("libXtst.so.6")] static extern int XTestFakeMotionEvent(IntPtr display, int screen, int x, int y, UIntPtr delay);
+    [DllImport("libXtst.so.6")] static extern int XTestFakeButtonEvent(IntPtr display, uint button, bool press, UIntPtr delay);
+
+    /// <summary>A left click at a point of the screen, through the X server as the mouse gives it; from any thread.</summary>
+    public static void MouseClick(System.Drawing.Point at)
+    {
+        IntPtr display = XOpenDisplay(null);
+        XTestFakeMotionEvent(display, -1, at.X, at.Y, UIntPtr.Zero);
+        XTestFakeButtonEvent(display, 1, true, UIntPtr.Zero);
+        XTestFakeButtonEvent(display, 1, false, UIntPtr.Zero);
+        XCloseDisplay(display);
     }
 
     /// <summary>A key as the control gets it; true when the control let it through.</summary>
