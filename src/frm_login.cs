@@ -199,7 +199,7 @@ namespace smspro
 
         private void frm_login_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Application.Exit();
+            if (e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         private void frm_login_Load(object sender, EventArgs e)

@@ -486,7 +486,7 @@ namespace smspro
             catch
             {
             }
-            if (exiting) Application.Exit();
+            if (exiting && e.CloseReason != CloseReason.ApplicationExitCall) Application.Exit();
         }
 
         private void إضافةلقائمةالارسالToolStripMenuItem_Click(object sender, EventArgs e)

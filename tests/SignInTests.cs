@@ -82,4 +82,19 @@ public class SignInTests : IDisposable
         Assert.True(Ui.Open<frm_login>().Visible);
         Assert.Empty(Application.OpenForms.OfType<frm_main>());
     }
+
+    [Fact]
+    public void ClosingTheMainWindowOrXOnTheSignInFormExits()
+    {
+        // Each exit is followed by DoEvents, which takes the quit message that Application.Exit
+        // posts and would otherwise end the next modal box at once.
+        ui.Main().Close();
+        Assert.Empty(Application.OpenForms);
+        Application.DoEvents();
+        frm_login login = new frm_login();
+        login.Show();
+        Ui.Click(Ui.Find<Control>(login, "gradientNavigationButton2"));
+        Assert.Empty(Application.OpenForms);
+        Application.DoEvents();
+    }
 }
