@@ -1,7 +1,7 @@
 // Stand-in for the SMS web back end that the program signs in to (outside code that can't be had),
-// as ../shared/backend-api.md describes it. It keeps users, groups, numbers and sent messages in
-// memory, loaded from seed.xml at start; every reply is computed from that state and the request.
-// Real delivery to phones is out of reach: a send is recorded in the history instead.
+// answering the client's calls in Answer and Send below. It keeps users, groups, numbers and sent
+// messages in memory, loaded from seed.xml at start; every reply is computed from that state and
+// the request. Real delivery to phones is out of reach: a send is recorded in the history instead.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -91,7 +91,7 @@ namespace SmsBackend
             return values;
         }
 
-        /// <summary>The reply to one request of the client, per backend-api.md.</summary>
+        /// <summary>The reply to one request of the client.</summary>
         public string Answer(string path, Dictionary<string, string> q)
         {
             string action = Get(q, "action");
