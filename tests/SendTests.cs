@@ -84,16 +84,17 @@ public class SendTests : IDisposable
         Ui.Find<TextBox>(main, "message").Text = "hi";
         Control send = Ui.Find<Control>(main, "gradientNavigationButton15"), stop = Ui.Find<Control>(main, "gradientNavigationButton21");
         System.Drawing.Point sendAt = send.PointToScreen(new System.Drawing.Point(send.Width / 2, send.Height / 2));
-        System.Drawing.Point stopAt = stop.PointToScreen(new System.Drawing.Point(stop.Width / 2, stop.Height / 2));
-        // Apart by more than a double click's time, as a user clicks them.
-        Thread user = new Thread(() => { Ui.MouseClick(sendAt); Thread.Sleep(700); Ui.MouseClick(stopAt); });
+        System.Drawing.Point stopAt = stop.PointToScreen(new System.Drawing.Point(stop.Width / 4, stop.Height / 2));
+        ProgressBar progress = Ui.Find<ProgressBar>(main, "progressBar1");
+        // Stop once the send is under way, on another spot of its button than the send click had:
+        // Mono takes two quick clicks on the same spot of two controls for a double click.
+        Thread user = new Thread(() => { Ui.MouseClick(sendAt); for (int i = 0; progress.Value == 0 && i < 2000; i++) Thread.Sleep(5); Ui.MouseClick(stopAt); });
         user.Start();
         for (DateTime end = DateTime.Now.AddSeconds(30); ui.Boxes.Count == 0 && DateTime.Now < end; Thread.Sleep(5)) Application.DoEvents();
         string[] sent = History().Split(';').Select(m => m.Split(' ').Last()).ToArray();
-        // Items past the balance of 100 fail and are listed after the count.
-        Assert.StartsWith("تم الارسال إلى " + sent.Length + " من 400\n", ui.Boxes.Single());
+        Assert.Equal("تم الارسال إلى " + sent.Length + " من 400\n", ui.Boxes.Single());
         Assert.Equal(sent.Distinct(), sent);
-        Assert.InRange(Ui.Find<ProgressBar>(main, "progressBar1").Value, sent.Length, 399);
+        Assert.InRange(progress.Value, sent.Length, 399);
         Assert.Equal((100 - sent.Length).ToString(), Ui.Find<Label>(main, "l_balance").Text);
     }
 
