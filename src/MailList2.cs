@@ -132,13 +132,14 @@ namespace smspro
             int height = textSize2.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
             // Fills the whole cell so nothing from the default paint shows through, since
             // e.Handled suppresses it.
-            graphics.FillRectangle(new SolidBrush(textbk2), e.CellBounds);
+            using (SolidBrush brush = new SolidBrush(textbk2)) graphics.FillRectangle(brush, e.CellBounds);
             TextRenderer.DrawText(e.Graphics,
                                   text,
                                   titleFont,
                                   new Rectangle(x, y, width, height),
                                   forecolor2,
                                   TextFormatFlags.RightToLeft | TextFormatFlags.EndEllipsis | TextFormatFlags.Right);
+            titleFont.Dispose();
 
             if (!selected)
             {

@@ -95,6 +95,7 @@ namespace smspro
             RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
             rsa_key.SetValue("site", site.Text);
             rsa_key.SetValue("user", user.Text);
+            rsa_key.Close();
             login();
         }
         private void login()
@@ -165,23 +166,17 @@ namespace smspro
 
         private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13 | (e.KeyChar == (char)32))
+            if (e.KeyChar == (char)13)
             {
-                frm_main f = new frm_main();
-                 
-                f.Show();
-                this.Hide();
+                gradientNavigationButton14_Click(sender, e);
             }
         }
 
         private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == (char)13 | (e.KeyChar == (char)32))
+            if (e.KeyChar == (char)13)
             {
-                frm_main f = new frm_main();
-                 
-                f.Show();
-                this.Hide();
+                gradientNavigationButton14_Click(sender, e);
             }
         }
 
@@ -192,6 +187,7 @@ namespace smspro
                 RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
                 rsa_key.SetValue("site", site.Text);
                 rsa_key.SetValue("user", user.Text);
+                rsa_key.Close();
                 login();
             }
 
@@ -208,8 +204,9 @@ namespace smspro
             {
                 RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
 
-                if ((string)rsa_key.GetValue("site") != ("اسم الموقع") & (((string)rsa_key.GetValue("site")).Length != 0)) site.Text = (string)rsa_key.GetValue("site");
-                if ((string)rsa_key.GetValue("user") != ("اسم المستخدم") & (((string)rsa_key.GetValue("user")).Length != 0)) user.Text = (string)rsa_key.GetValue("user");
+                if ((string)rsa_key.GetValue("site") != ("اسم الموقع") & (((string)rsa_key.GetValue("site", "")).Length != 0)) site.Text = (string)rsa_key.GetValue("site");
+                if ((string)rsa_key.GetValue("user") != ("اسم المستخدم") & (((string)rsa_key.GetValue("user", "")).Length != 0)) user.Text = (string)rsa_key.GetValue("user");
+                rsa_key.Close();
 
                  if (site.Text=="اسم الموقع")
                 {

@@ -110,7 +110,7 @@ namespace smspro
                 int boundsWidth = e.CellBounds.Width - (e.CellStyle.Padding.Left + e.CellStyle.Padding.Right+20);
                 int boundsHeight = textSize.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
                 // Paint the cell's background.
-                g.FillRectangle(new SolidBrush(background), e.CellBounds);
+                using (SolidBrush brush = new SolidBrush(background)) g.FillRectangle(brush, e.CellBounds);
 
                 // Draw the name in bold on the first line.
                 TextRenderer.DrawText(e.Graphics, text,
@@ -125,6 +125,7 @@ namespace smspro
 
                     
                 }
+                largeFont.Dispose();
                 largeFont = e.CellStyle.Font;
                 boundsY = boundsY + boundsHeight-1;
 
@@ -150,7 +151,7 @@ namespace smspro
                 {
                     foreach (phoneitem item in senditems)
                     {
-                        if (item.phone == textBox2.Text && !item.isgrouplink)
+                        if (Array.IndexOf(textBox2.Text.Split(','), item.phone) != -1 && !item.isgrouplink)
                         {
                             MessageBox.Show("هذا الرقم/المجموعة مضافة بالفعل لقائمة الارسال", "لا يمكن اضافة الرقم/المجموعة", MessageBoxButtons.OK);
                             return;
@@ -337,7 +338,7 @@ namespace smspro
             
             
             th = new Thread(search);
-            search();
+            try { search(); } catch { }
             
         }
         private void search()
@@ -537,6 +538,7 @@ namespace smspro
             g.DrawString(((groups)groupslist[e.Index]).name, font, b2, rect.Width - g.MeasureString(((groups)groupslist[e.Index]).name, font).Width, rect.Y);
 
             font.Dispose();
+            lb1.Dispose(); b.Dispose(); b2.Dispose();
         }
 
         private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
@@ -769,10 +771,10 @@ namespace smspro
 
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            fromsg.Text = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).from;
-            sender_2.Text = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).from2;
-            message.Text = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).msgtext;
-            senditems =((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).sentphones; 
+            fromsg.Text = ((messageitem)messageslist[selectedmsg()]).from;
+            sender_2.Text = ((messageitem)messageslist[selectedmsg()]).from2;
+            message.Text = ((messageitem)messageslist[selectedmsg()]).msgtext;
+            senditems = new ArrayList(((messageitem)messageslist[selectedmsg()]).sentphones);
             dataGridView6.Rows.Clear();
             foreach (phoneitem item in senditems)
             {
@@ -793,9 +795,9 @@ namespace smspro
         private void gradientNavigationButton1_Click_1(object sender, EventArgs e)
         {
 
-            fromsg.Text = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).from;
-            message.Text = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).msgtext;
-            senditems = ((messageitem)messageslist[dataGridView1.SelectedRows[0].Index]).sentphones;
+            fromsg.Text = ((messageitem)messageslist[selectedmsg()]).from;
+            message.Text = ((messageitem)messageslist[selectedmsg()]).msgtext;
+            senditems = new ArrayList(((messageitem)messageslist[selectedmsg()]).sentphones);
             dataGridView6.Rows.Clear();
             foreach (phoneitem item in senditems)
             {

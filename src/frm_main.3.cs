@@ -140,8 +140,8 @@ namespace smspro
 
         private void gradientNavigationButton21_Click_1(object sender, System.EventArgs e)
         {
-            // The table is rebuilt from messageslist in list order, so grid row i shows
-            // messageslist[i]. Deletion depends on this.
+            // The table is rebuilt from messageslist in list order, so table row i holds
+            // messageslist[i]. selectedmsg depends on this.
             this.readmsgs();
             DataTable table = new DataTable();
             table.Columns.Add("msgtext");
@@ -165,6 +165,14 @@ namespace smspro
             }
         }
 
+        /// <summary>
+        /// The index in messageslist of the selected history row, in whatever order the grid is sorted.
+        /// </summary>
+        int selectedmsg()
+        {
+            return ((DataTable)this.dataGridView1.DataSource).Rows.IndexOf(((DataRowView)this.dataGridView1.SelectedRows[0].DataBoundItem).Row);
+        }
+
         private void gradientNavigationButton13_Click(object sender, System.EventArgs e)
         {
             DialogResult result = MessageBox.Show("سيتم حذف الرسالة", "حذف الرسالة", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
@@ -174,9 +182,7 @@ namespace smspro
                 string str = "";
                 try
                 {
-                    // The selected row's index is used directly as the index into messageslist,
-                    // which holds only while the grid order matches the list order.
-                    str = client.DownloadString(((this.url + "&action=deletemsg&id=") + ((messageitem) this.messageslist[this.dataGridView1.SelectedRows[0].Index]).id));
+                    str = client.DownloadString(((this.url + "&action=deletemsg&id=") + ((messageitem) this.messageslist[this.selectedmsg()]).id));
                 }
                 catch
                 {
@@ -191,7 +197,7 @@ namespace smspro
                     // The message is removed from the local list only after the server call did
                     // not report "errormsg". The grid is then rebuilt so row indexes line up with
                     // the list again.
-                    this.messageslist.RemoveAt(this.dataGridView1.SelectedRows[0].Index);
+                    this.messageslist.RemoveAt(this.selectedmsg());
                     DataTable table = new DataTable();
                     table.Columns.Add("msgtext");
                     table.Columns.Add("date");
@@ -242,8 +248,9 @@ namespace smspro
 				int phoneTop = e.CellBounds.Top + e.CellStyle.Padding.Top;
 				int phoneWidth = e.CellBounds.Width - (e.CellStyle.Padding.Left + e.CellStyle.Padding.Right+20);
 				int phoneHeight = phoneSize.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
-				graphics.FillRectangle(new SolidBrush(backColor), e.CellBounds);
+				using (SolidBrush brush = new SolidBrush(backColor)) graphics.FillRectangle(brush, e.CellBounds);
             TextRenderer.DrawText(e.Graphics, phonename, phoneFont, new Rectangle(phoneLeft, phoneTop, phoneWidth, phoneHeight), forecolor, TextFormatFlags.EndEllipsis | TextFormatFlags.Right | TextFormatFlags.RightToLeft);
+            phoneFont.Dispose();
             Font numberFont = e.CellStyle.Font;
             // The number line starts one pixel above the bottom of the name line and uses the same
             // height, so the two lines overlap by one pixel.
@@ -316,13 +323,10 @@ namespace smspro
                 }
             }
             // Convert.ToInt32 throws unless sender_length holds an integer. A key that fails the
-            // check is still let through unless the text already has 11 or more characters.
+            // check is swallowed.
             if ((e.KeyChar != '\b') && !(((flag && (e.KeyChar > ' ')) && (e.KeyChar < '_')) && (this.sender_2.Text.Length < Convert.ToInt32(this.sender_length))))
             {
-                if (this.sender_2.Text.Length >= 11)
-                {
-                    e.Handled = true;
-                }
+                e.Handled = true;
             }
         }
 		

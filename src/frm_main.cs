@@ -677,9 +677,8 @@ namespace smspro
 		}
 
 		/// <summary>
-		/// This rebuilds the tree and grid the same way as gradientNavigationButton14_Click, but
-		/// without the outer guard around the grid fill. groupslist must be non-empty, and
-		/// groupindex must be a valid index, or this handler throws.
+		/// This rebuilds the tree and grid the same way as gradientNavigationButton14_Click. With no
+		/// groups, or a groupindex outside groupslist, the grid stays empty.
 		/// </summary>
 		private void navigationPanePage_Mail_Enter(object sender, System.EventArgs e)
 		{
@@ -711,13 +710,17 @@ namespace smspro
 	
 			searchitems.Clear();
 	
-			int ss=0;
-			for(int i=0; i<((groups)groupslist[groupindex]).items.Count;i++)
+			try
 			{
-				searchitems.Add(((groups)groupslist[groupindex]).items[i]);
-				dataGridView5.Rows.Add(((phoneitem)searchitems[ss]).id.ToString());
-				ss++;
+				int ss=0;
+				for(int i=0; i<((groups)groupslist[groupindex]).items.Count;i++)
+				{
+					searchitems.Add(((groups)groupslist[groupindex]).items[i]);
+					dataGridView5.Rows.Add(((phoneitem)searchitems[ss]).id.ToString());
+					ss++;
+				}
 			}
+			catch{}
 		}
 
 		/// <summary>

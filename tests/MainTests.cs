@@ -45,6 +45,12 @@ public class MainTests : IDisposable
         Ui.Click(Ui.Find<Control>(main, "gradientNavigationButton13"));
         Assert.Equal(new object[] { "مرحبا بكم" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["msgtext"].Value));
         Assert.Equal(2, History(main, Seed, Seed.AddDays(30)).Rows.Count);
+        // Sorted as a click on the message header sorts it, the second message is on top.
+        grid.Sort(grid.Columns["msgtext"], System.ComponentModel.ListSortDirection.Ascending);
+        Assert.Equal("Welcome", grid.Rows[0].Cells["msgtext"].Value);
+        grid.Rows[0].Selected = true;
+        Ui.Click(Ui.Find<Control>(main, "gradientNavigationButton13"));
+        Assert.Equal(new object[] { "مرحبا بكم" }, History(main, Seed, Seed.AddDays(30)).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["msgtext"].Value));
     }
 
     [Fact]
@@ -59,8 +65,9 @@ public class MainTests : IDisposable
         Assert.Equal("201000000003,201000000004", Ui.Phones(Ui.Field<ArrayList>(main, "senditems")));
         Assert.True(Ui.Find<Control>(main, "p_send").Visible);
 
-        History(main, Seed, Seed.AddDays(30)).Rows[2].Selected = true;
-        Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 2));
+        History(main, Seed, Seed.AddDays(30)).Sort(grid.Columns["msgtext"], System.ComponentModel.ListSortDirection.Ascending);
+        grid.Rows[1].Selected = true;
+        Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(0, 1));
         Assert.Equal("Welcome", Ui.Find<TextBox>(main, "message").Text);
         Assert.Equal("201000000005", Ui.Phones(Ui.Field<ArrayList>(main, "senditems")));
         Assert.Equal(1, Ui.Find<DataGridView>(main, "dataGridView6").Rows.Count);

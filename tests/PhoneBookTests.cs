@@ -94,10 +94,21 @@ public class PhoneBookTests : IDisposable
     [Fact]
     public void DeleteGroup()
     {
+        Ui.Page(main, 0);
+        TreeView tree = Ui.Find<TreeView>(main, "tree_groups");
+        tree.SelectedNode = tree.Nodes[1];
+        Ui.Page(main, 1);
         main.comboBox2.SelectedIndex = 1;
         Ui.Click(Ui.Find<Control>(main, "gradientNavigationButton19"));
         Assert.Equal(new object[] { "الرئيسية" }, main.comboBox2.Items.Cast<object>());
         Assert.Equal("الرئيسية:201000000001,201000000002", Stored());
+        // The send page had the deleted group picked: it lists no numbers until a group is picked again.
+        Ui.Page(main, 0);
+        Ui.Find<TextBox>(main, "textBox4").Text = "20";
+        Assert.Single(tree.Nodes);
+        Assert.Equal(0, Ui.Find<DataGridView>(main, "dataGridView5").Rows.Count);
+        tree.SelectedNode = tree.Nodes[0];
+        Assert.Equal(2, Ui.Find<DataGridView>(main, "dataGridView5").Rows.Count);
     }
 
     [Fact]
