@@ -6,10 +6,10 @@ namespace smspro
         {
             this.components = new System.ComponentModel.Container();
             this.outlookStyleNavigationPane = new smspro.OutlookStyleNavigationPane();
-            this.navigationPanePage_Mail = new Ascend.Windows.Forms.NavigationPanePage();
-            this.navigationPanePage_Calendar = new Ascend.Windows.Forms.NavigationPanePage();
-            this.navigationPanePage_Notes = new Ascend.Windows.Forms.NavigationPanePage();
-            this.navigationPanePage_FolderList = new Ascend.Windows.Forms.NavigationPanePage();
+            this.navigationPanePage_Send = new Ascend.Windows.Forms.NavigationPanePage();
+            this.navigationPanePage_PhoneBook = new Ascend.Windows.Forms.NavigationPanePage();
+            this.navigationPanePage_History = new Ascend.Windows.Forms.NavigationPanePage();
+            this.navigationPanePage_Account = new Ascend.Windows.Forms.NavigationPanePage();
             this.tree_groups = new System.Windows.Forms.TreeView();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.إضافةلقائمةالارسالToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
@@ -119,39 +119,39 @@ namespace smspro
             // 
             // outlookStyleNavigationPane
             // 
-            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_Mail);
-            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_Calendar);
-            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_Notes);
-            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_FolderList);
+            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_Send);
+            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_PhoneBook);
+            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_History);
+            this.outlookStyleNavigationPane.Controls.Add(this.navigationPanePage_Account);
             this.outlookStyleNavigationPane.Dock = System.Windows.Forms.DockStyle.Left;
             this.outlookStyleNavigationPane.Name = "outlookStyleNavigationPane";
             this.outlookStyleNavigationPane.Size = new System.Drawing.Size(190, 540);
             this.outlookStyleNavigationPane.TabIndex = 0;
             // 
-            // navigationPanePage_Mail
+            // navigationPanePage_Send
             // 
-            this.navigationPanePage_Mail.Controls.Add(this.tree_groups);
-            this.navigationPanePage_Mail.Name = "navigationPanePage_Mail";
-            this.navigationPanePage_Mail.Text = "إرسال رسالة";
-            this.navigationPanePage_Mail.Enter += new System.EventHandler(this.navigationPanePage_Mail_Enter);
+            this.navigationPanePage_Send.Controls.Add(this.tree_groups);
+            this.navigationPanePage_Send.Name = "navigationPanePage_Send";
+            this.navigationPanePage_Send.Text = "إرسال رسالة";
+            this.navigationPanePage_Send.Enter += new System.EventHandler(this.navigationPanePage_Send_Enter);
             // 
-            // navigationPanePage_Calendar
+            // navigationPanePage_PhoneBook
             // 
-            this.navigationPanePage_Calendar.Name = "navigationPanePage_Calendar";
-            this.navigationPanePage_Calendar.Text = "دليل الأرقام";
-            this.navigationPanePage_Calendar.Enter += new System.EventHandler(this.navigationPanePage_Calendar_Enter);
+            this.navigationPanePage_PhoneBook.Name = "navigationPanePage_PhoneBook";
+            this.navigationPanePage_PhoneBook.Text = "دليل الأرقام";
+            this.navigationPanePage_PhoneBook.Enter += new System.EventHandler(this.navigationPanePage_PhoneBook_Enter);
             // 
-            // navigationPanePage_Notes
+            // navigationPanePage_History
             // 
-            this.navigationPanePage_Notes.Name = "navigationPanePage_Notes";
-            this.navigationPanePage_Notes.Text = "الرسائل المرسلة";
-            this.navigationPanePage_Notes.Enter += new System.EventHandler(this.navigationPanePage_Notes_Enter);
+            this.navigationPanePage_History.Name = "navigationPanePage_History";
+            this.navigationPanePage_History.Text = "الرسائل المرسلة";
+            this.navigationPanePage_History.Enter += new System.EventHandler(this.navigationPanePage_History_Enter);
             // 
-            // navigationPanePage_FolderList
+            // navigationPanePage_Account
             // 
-            this.navigationPanePage_FolderList.Name = "navigationPanePage_FolderList";
-            this.navigationPanePage_FolderList.Text = "بيانات الحساب";
-            this.navigationPanePage_FolderList.Enter += new System.EventHandler(this.navigationPanePage_FolderList_Enter);
+            this.navigationPanePage_Account.Name = "navigationPanePage_Account";
+            this.navigationPanePage_Account.Text = "بيانات الحساب";
+            this.navigationPanePage_Account.Enter += new System.EventHandler(this.navigationPanePage_Account_Enter);
             // 
             // tree_groups
             // 
@@ -394,7 +394,7 @@ namespace smspro
             this.message.Name = "message";
             this.message.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
             this.message.Size = new System.Drawing.Size(220, 140);
-            this.message.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+            this.message.TextChanged += new System.EventHandler(this.message_TextChanged);
             // 
             // label3
             // 
@@ -958,8 +958,8 @@ namespace smspro
             this.Name = "frm_main";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "SMS Pro";
-            this.Load += new System.EventHandler(this.Form1_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
+            this.Load += new System.EventHandler(this.frm_main_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frm_main_FormClosing);
             this.outlookStyleNavigationPane.ResumeLayout(false);
             this.panel1.ResumeLayout(false);
             this.p_send.ResumeLayout(false);

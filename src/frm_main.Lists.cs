@@ -478,7 +478,7 @@ namespace smspro
         }
         
 
-        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
+        private void frm_main_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {

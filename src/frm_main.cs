@@ -72,14 +72,14 @@ namespace smspro
         private System.Windows.Forms.Splitter splitter2;
         private System.Windows.Forms.Panel panel1;
         private OutlookStyleNavigationPane outlookStyleNavigationPane;
-        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_Mail;
+        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_Send;
         private System.Windows.Forms.Panel panel_AllFolder;
         private OutlookStyleGradientSubCaption outlookStyleGradientSubCaption2;
         private System.Windows.Forms.Panel panel_FavoriteFolders;
         private OutlookStyleGradientSubCaption outlookStyleGradientSubCaption1;
-        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_Calendar;
-        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_Notes;
-        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_FolderList;
+        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_PhoneBook;
+        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_History;
+        private Ascend.Windows.Forms.NavigationPanePage navigationPanePage_Account;
         private System.Windows.Forms.ImageList imageList_Folders;
         private System.Windows.Forms.PictureBox pictureBox1;
         private System.Windows.Forms.TreeView tree_groups;
@@ -274,7 +274,7 @@ namespace smspro
 		/// Assigning message.Text below raises this handler again, so a cut-down text is processed
 		/// a second time.
 		/// </summary>
-		private void textBox3_TextChanged(object sender, System.EventArgs e)
+		private void message_TextChanged(object sender, System.EventArgs e)
 		{
             // The cap uses the rtl value left from the previous call, before this text is scanned.
             // Text that switches script in one paste is capped by the old direction until the next
@@ -412,7 +412,7 @@ namespace smspro
         /// The header image comes from the user's site. Any download or decode failure is ignored,
         /// and the picture box keeps its current image.
         /// </summary>
-        private void Form1_Load(object sender, System.EventArgs e)
+        private void frm_main_Load(object sender, System.EventArgs e)
         {
             try
             {
@@ -549,11 +549,11 @@ namespace smspro
 	
         }
 
-		private void navigationPanePage_Calendar_Click(object sender, System.EventArgs e)
+		private void navigationPanePage_PhoneBook_Click(object sender, System.EventArgs e)
 		{
 		}
 
-		private void navigationPanePage_Calendar_ActiveChanged(object sender, System.EventArgs e)
+		private void navigationPanePage_PhoneBook_ActiveChanged(object sender, System.EventArgs e)
 		{
 			
 		}
@@ -562,7 +562,7 @@ namespace smspro
 		/// This shows only the phone-list panel and refills comboBox2 with the group names in
 		/// groupslist order. Combo indexes therefore match groupslist indexes.
 		/// </summary>
-		private void navigationPanePage_Calendar_Enter(object sender, System.EventArgs e)
+		private void navigationPanePage_PhoneBook_Enter(object sender, System.EventArgs e)
 		{
 			textBox3.Text = "aaa";
 			p_gateways.Visible = false;
@@ -621,7 +621,7 @@ namespace smspro
 		/// The history range defaults to the last 24 hours. readmsgs must fill messageslist before
 		/// the loop below.
 		/// </summary>
-		private void navigationPanePage_Notes_Enter(object sender, System.EventArgs e)
+		private void navigationPanePage_History_Enter(object sender, System.EventArgs e)
 		{
 			p_gateways.Visible = false;
 			p_history.Visible = true;
@@ -661,7 +661,7 @@ namespace smspro
 
 		}
 
-		private void navigationPanePage_FolderList_Enter(object sender, System.EventArgs e)
+		private void navigationPanePage_Account_Enter(object sender, System.EventArgs e)
 		{
 			p_gateways.Visible = false;
 			p_history.Visible = false;
@@ -680,7 +680,7 @@ namespace smspro
 		/// This rebuilds the tree and grid the same way as gradientNavigationButton14_Click. With no
 		/// groups, or a groupindex outside groupslist, the grid stays empty.
 		/// </summary>
-		private void navigationPanePage_Mail_Enter(object sender, System.EventArgs e)
+		private void navigationPanePage_Send_Enter(object sender, System.EventArgs e)
 		{
 			 p_gateways.Visible = false;
 			 p_history.Visible = false;
