@@ -33,7 +33,7 @@ namespace smspro
             this.gradientNavigationButton1 = new Ascend.Windows.Forms.GradientNavigationButton();
             this.gradientNavigationButton14 = new Ascend.Windows.Forms.GradientNavigationButton();
             this.gradientPanel7 = new Ascend.Windows.Forms.GradientPanel();
-            this.site = new System.Windows.Forms.TextBox();
+            this.mail = new System.Windows.Forms.TextBox();
             this.gradientPanel1.SuspendLayout();
             this.gradientPanel7.SuspendLayout();
             this.SuspendLayout();
@@ -104,7 +104,7 @@ namespace smspro
             // 
             this.gradientPanel7.Alpha = 250;
             this.gradientPanel7.AntiAlias = true;
-            this.gradientPanel7.Controls.Add(this.site);
+            this.gradientPanel7.Controls.Add(this.mail);
             this.gradientPanel7.CornerRadius = new Ascend.CornerRadius(12, 12, 12, 12);
             this.gradientPanel7.GradientLowColor = System.Drawing.Color.White;
             this.gradientPanel7.HighlightBorder = true;
@@ -114,21 +114,21 @@ namespace smspro
             this.gradientPanel7.Size = new System.Drawing.Size(283, 39);
             this.gradientPanel7.TabIndex = 0;
             // 
-            // site
+            // mail
             // 
-            this.site.BackColor = System.Drawing.Color.White;
-            this.site.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.site.Font = new System.Drawing.Font("Viner Hand ITC", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.site.ForeColor = System.Drawing.Color.Silver;
-            this.site.Location = new System.Drawing.Point(14, 6);
-            this.site.Name = "site";
-            this.site.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.site.Size = new System.Drawing.Size(256, 26);
-            this.site.TabIndex = 1;
-            this.site.Text = "ادخل الايميل";
-            this.site.Leave += new System.EventHandler(this.textBox5_Leave);
-            this.site.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox5_KeyPress);
-            this.site.Enter += new System.EventHandler(this.textBox5_Enter);
+            this.mail.BackColor = System.Drawing.Color.White;
+            this.mail.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.mail.Font = new System.Drawing.Font("Viner Hand ITC", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.mail.ForeColor = System.Drawing.Color.Silver;
+            this.mail.Location = new System.Drawing.Point(14, 6);
+            this.mail.Name = "mail";
+            this.mail.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.mail.Size = new System.Drawing.Size(256, 26);
+            this.mail.TabIndex = 1;
+            this.mail.Text = "ادخل الايميل";
+            this.mail.Leave += new System.EventHandler(this.mail_Leave);
+            this.mail.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.mail_KeyPress);
+            this.mail.Enter += new System.EventHandler(this.mail_Enter);
             // 
             // forgetpass
             // 
@@ -157,6 +157,6 @@ namespace smspro
         private Ascend.Windows.Forms.GradientNavigationButton gradientNavigationButton1;
         private Ascend.Windows.Forms.GradientNavigationButton gradientNavigationButton14;
         private Ascend.Windows.Forms.GradientPanel gradientPanel7;
-        private System.Windows.Forms.TextBox site;
+        private System.Windows.Forms.TextBox mail;
     }
 }

@@ -34,7 +34,7 @@ namespace smspro
 				text = webClient.DownloadString("http://" + this.sitename + string.Concat(new string[]
 				{
 					"/smspro/api.php?&action=forgetpass&mail=",
-					System.Uri.EscapeDataString(this.site.Text),
+					System.Uri.EscapeDataString(this.mail.Text),
 					"",
 					""
 				}));
@@ -60,27 +60,27 @@ namespace smspro
 			System.Windows.Forms.MessageBox.Show(text);
 		}
 
-		private void textBox5_Enter(object sender, System.EventArgs e)
+		private void mail_Enter(object sender, System.EventArgs e)
 		{
 			// Must match the designer's placeholder text exactly, or the placeholder is never
 			// cleared.
-			if (this.site.Text == "ادخل الايميل")
+			if (this.mail.Text == "ادخل الايميل")
 			{
-				this.site.Text = "";
-				this.site.ForeColor = System.Drawing.Color.Black;
+				this.mail.Text = "";
+				this.mail.ForeColor = System.Drawing.Color.Black;
 			}
 		}
 
-		private void textBox5_Leave(object sender, System.EventArgs e)
+		private void mail_Leave(object sender, System.EventArgs e)
 		{
-			if (this.site.Text == "")
+			if (this.mail.Text == "")
 			{
-				this.site.Text = "ادخل الايميل";
-				this.site.ForeColor = System.Drawing.Color.Silver;
+				this.mail.Text = "ادخل الايميل";
+				this.mail.ForeColor = System.Drawing.Color.Silver;
 			}
 		}
 
-		private void textBox5_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		private void mail_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// Enter runs the same request as the OK button.
 			if (e.KeyChar == '\r')
@@ -92,7 +92,7 @@ namespace smspro
 					text = webClient.DownloadString("http://" + this.sitename + string.Concat(new string[]
 					{
 						"/smspro/api.php?&action=forgetpass&mail=",
-						System.Uri.EscapeDataString(this.site.Text),
+						System.Uri.EscapeDataString(this.mail.Text),
 						"",
 						""
 					}));

@@ -180,9 +180,9 @@ namespace smspro
             this.user.Size = new System.Drawing.Size(256, 20);
             this.user.TabIndex = 1;
             this.user.Text = "اسم المستخدم";
-            this.user.Leave += new System.EventHandler(this.textBox1_Leave);
-            this.user.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox5_KeyPress);
-            this.user.Enter += new System.EventHandler(this.textBox1_Enter);
+            this.user.Leave += new System.EventHandler(this.user_Leave);
+            this.user.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.site_KeyPress);
+            this.user.Enter += new System.EventHandler(this.user_Enter);
             // 
             // gradientPanel6
             // 
@@ -210,9 +210,9 @@ namespace smspro
             this.pass.Size = new System.Drawing.Size(256, 20);
             this.pass.TabIndex = 2;
             this.pass.Text = "كلمة المرور";
-            this.pass.Leave += new System.EventHandler(this.textBox3_Leave);
-            this.pass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox5_KeyPress);
-            this.pass.Enter += new System.EventHandler(this.textBox3_Enter);
+            this.pass.Leave += new System.EventHandler(this.pass_Leave);
+            this.pass.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.site_KeyPress);
+            this.pass.Enter += new System.EventHandler(this.pass_Enter);
             // 
             // gradientPanel7
             // 
@@ -240,9 +240,9 @@ namespace smspro
             this.site.Size = new System.Drawing.Size(256, 20);
             this.site.TabIndex = 0;
             this.site.Text = "اسم الموقع";
-            this.site.Leave += new System.EventHandler(this.textBox5_Leave);
-            this.site.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox5_KeyPress);
-            this.site.Enter += new System.EventHandler(this.textBox5_Enter);
+            this.site.Leave += new System.EventHandler(this.site_Leave);
+            this.site.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.site_KeyPress);
+            this.site.Enter += new System.EventHandler(this.site_Enter);
             // 
             // frm_login
             // 

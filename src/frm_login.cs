@@ -26,7 +26,7 @@ namespace smspro
             }
             return sb.ToString();
         }
-        private void textBox1_Enter(object sender, EventArgs e)
+        private void user_Enter(object sender, EventArgs e)
         {
             if (user.Text == "اسم المستخدم")
             {
@@ -37,7 +37,7 @@ namespace smspro
             
         }
 
-        private void textBox1_Leave(object sender, EventArgs e)
+        private void user_Leave(object sender, EventArgs e)
         {
             if (user.Text == "")
             {
@@ -51,7 +51,7 @@ namespace smspro
 
         }
 
-        private void textBox3_Enter(object sender, EventArgs e)
+        private void pass_Enter(object sender, EventArgs e)
         {
             if (pass.Text == "كلمة المرور")
             {
@@ -62,7 +62,7 @@ namespace smspro
             
         }
 
-        private void textBox3_Leave(object sender, EventArgs e)
+        private void pass_Leave(object sender, EventArgs e)
         {
             if (pass.Text == "")
             {
@@ -72,7 +72,7 @@ namespace smspro
             }
         }
 
-        private void textBox5_Enter(object sender, EventArgs e)
+        private void site_Enter(object sender, EventArgs e)
         {
             if (site.Text == "اسم الموقع")
             {
@@ -81,7 +81,7 @@ namespace smspro
             }
         }
 
-        private void textBox5_Leave(object sender, EventArgs e)
+        private void site_Leave(object sender, EventArgs e)
         {
             if (site.Text == "")
             {
@@ -92,10 +92,10 @@ namespace smspro
 
         private void gradientNavigationButton14_Click(object sender, EventArgs e)
         {
-            RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
-            rsa_key.SetValue("site", site.Text);
-            rsa_key.SetValue("user", user.Text);
-            rsa_key.Close();
+            RegistryKey key = Registry.CurrentUser.CreateSubKey("lanbefen");
+            key.SetValue("site", site.Text);
+            key.SetValue("user", user.Text);
+            key.Close();
             login();
         }
         private void login()
@@ -164,7 +164,7 @@ namespace smspro
             }
         }
 
-        private void textBox3_KeyPress(object sender, KeyPressEventArgs e)
+        private void pass_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
@@ -172,7 +172,7 @@ namespace smspro
             }
         }
 
-        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void user_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
@@ -180,14 +180,14 @@ namespace smspro
             }
         }
 
-        private void textBox5_KeyPress(object sender, KeyPressEventArgs e)
+        private void site_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (e.KeyChar == (char)13)
             {
-                RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
-                rsa_key.SetValue("site", site.Text);
-                rsa_key.SetValue("user", user.Text);
-                rsa_key.Close();
+                RegistryKey key = Registry.CurrentUser.CreateSubKey("lanbefen");
+                key.SetValue("site", site.Text);
+                key.SetValue("user", user.Text);
+                key.Close();
                 login();
             }
 
@@ -202,11 +202,11 @@ namespace smspro
         {
             try
             {
-                RegistryKey rsa_key = Registry.CurrentUser.CreateSubKey("lanbefen");
+                RegistryKey key = Registry.CurrentUser.CreateSubKey("lanbefen");
 
-                if ((string)rsa_key.GetValue("site") != ("اسم الموقع") & (((string)rsa_key.GetValue("site", "")).Length != 0)) site.Text = (string)rsa_key.GetValue("site");
-                if ((string)rsa_key.GetValue("user") != ("اسم المستخدم") & (((string)rsa_key.GetValue("user", "")).Length != 0)) user.Text = (string)rsa_key.GetValue("user");
-                rsa_key.Close();
+                if ((string)key.GetValue("site") != ("اسم الموقع") & (((string)key.GetValue("site", "")).Length != 0)) site.Text = (string)key.GetValue("site");
+                if ((string)key.GetValue("user") != ("اسم المستخدم") & (((string)key.GetValue("user", "")).Length != 0)) user.Text = (string)key.GetValue("user");
+                key.Close();
 
                  if (site.Text=="اسم الموقع")
                 {

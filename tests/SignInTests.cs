@@ -68,7 +68,7 @@ public class SignInTests : IDisposable
             forgetpass f = new forgetpass();
             f.sitename = ui.Site;
             f.Show();
-            Ui.Find<TextBox>(f, "site").Text = mail;
+            Ui.Find<TextBox>(f, "mail").Text = mail;
             Ui.Click(Ui.Find<Control>(f, "gradientNavigationButton14"));
         }
         Assert.Equal(new[] { "عفواً .. هذا البريد غير مسجل لدينا", "تم ارسال اسم الحساب وكلمة المرور على البريد الالكترونى" }, ui.Boxes);
