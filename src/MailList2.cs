@@ -110,8 +110,8 @@ namespace smspro
             Graphics graphics = e.Graphics;
 
             bool selected = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
-            Color forecolor2 = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
-            Color textbk2 = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+            Color forecolor = selected ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            Color backcolor = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
             System.Drawing.Font titleFont = new Font("Tahoma", 8.25F, FontStyle.Bold);
             // Throws if the grid has more rows than the lists have entries.
             string text = (string)phonename[e.RowIndex];
@@ -120,30 +120,30 @@ namespace smspro
             {
                 // Overrides both normal and selected background, so row 0 keeps this colour even
                 // when selected.
-                textbk2 = Color.FromArgb(255, 192, 192, 255);
+                backcolor = Color.FromArgb(255, 192, 192, 255);
             }
 
-            Size textSize2 = TextRenderer.MeasureText(e.Graphics, text, titleFont);
+            Size textSize = TextRenderer.MeasureText(e.Graphics, text, titleFont);
             // The extra 20 pixels keep the text clear of the left edge; with padding 0 on a 439
             // pixel cell, text spans x+20 to the right edge, width 419.
             int x = e.CellBounds.Left + e.CellStyle.Padding.Left + 20;
             int y = e.CellBounds.Top + e.CellStyle.Padding.Top;
             int width = e.CellBounds.Width - (e.CellStyle.Padding.Left + e.CellStyle.Padding.Right + 20);
-            int height = textSize2.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
+            int height = textSize.Height + (e.CellStyle.Padding.Top + e.CellStyle.Padding.Bottom);
             // Fills the whole cell so nothing from the default paint shows through, since
             // e.Handled suppresses it.
-            using (SolidBrush brush = new SolidBrush(textbk2)) graphics.FillRectangle(brush, e.CellBounds);
+            using (SolidBrush brush = new SolidBrush(backcolor)) graphics.FillRectangle(brush, e.CellBounds);
             TextRenderer.DrawText(e.Graphics,
                                   text,
                                   titleFont,
                                   new Rectangle(x, y, width, height),
-                                  forecolor2,
+                                  forecolor,
                                   TextFormatFlags.RightToLeft | TextFormatFlags.EndEllipsis | TextFormatFlags.Right);
             titleFont.Dispose();
 
             if (!selected)
             {
-                forecolor2 = Color.Gray;
+                forecolor = Color.Gray;
             }
             Font summaryFont = e.CellStyle.Font;
             // The second line starts one pixel above where the first line's box ends, and reuses
@@ -153,7 +153,7 @@ namespace smspro
                                   summaryText,
                                   summaryFont,
                                   new Rectangle(x, y, width, height),
-                                  forecolor2,
+                                  forecolor,
                                   TextFormatFlags.RightToLeft | TextFormatFlags.EndEllipsis | TextFormatFlags.Right);
 
             // Without this the grid would paint its default content over the custom drawing.

@@ -511,13 +511,13 @@ namespace smspro
 
         private void gradientNavigationButton18_Click(object sender, EventArgs e)
         {
-            addgroup mm = new addgroup(this);
-            mm.btn_add.Visible = true;
-            mm.btn_edit.Visible = false;
-            mm.colorDialog1.Color = Color.FromArgb(255, 255, 255);
-            mm.button1.BackColor = mm.colorDialog1.Color;
-            mm.gindex=comboBox2.SelectedIndex;
-            mm.ShowDialog();
+            addgroup ab = new addgroup(this);
+            ab.btn_add.Visible = true;
+            ab.btn_edit.Visible = false;
+            ab.colorDialog1.Color = Color.FromArgb(255, 255, 255);
+            ab.button1.BackColor = ab.colorDialog1.Color;
+            ab.gindex=comboBox2.SelectedIndex;
+            ab.ShowDialog();
         }
 
         private void comboBox2_DrawItem(object sender, DrawItemEventArgs e)
@@ -633,11 +633,11 @@ namespace smspro
         private void gradientNavigationButton12_Click(object sender, EventArgs e)
         {
             errorProvider1.Clear();
-            bool coursetitleempty = false;
+            bool invalid = false;
             if (t_oldpass.Text == "")
             {
                 errorProvider1.SetError(t_oldpass, "أدخل البيانات ");
-                coursetitleempty = true;
+                invalid = true;
             }
             else
             {
@@ -645,19 +645,19 @@ namespace smspro
                 {
                     errorProvider1.SetError(t_passaccount, "أدخل البيانات ");
                     errorProvider1.SetError(t_passagain, "كلمة المرور غير متطابقة ");
-                    coursetitleempty = true;
+                    invalid = true;
                 }
 
             }
-            if (coursetitleempty)
+            if (invalid)
             {
 
             }
             else
             {
 
-                DialogResult m = MessageBox.Show("سيتم تعديل كلمة المرور", "تعديل كلمة المرور", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if (m == DialogResult.Cancel)
+                DialogResult result = MessageBox.Show("سيتم تعديل كلمة المرور", "تعديل كلمة المرور", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if (result == DialogResult.Cancel)
                 {
                     return;
                 }
@@ -701,22 +701,22 @@ namespace smspro
             if(((groups)groupslist[comboBox2.SelectedIndex]).id!=0)
             {
 
-                DialogResult m= MessageBox.Show("سيتم حذف المجموعة", "حذف المجموعة", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
-                if(m==DialogResult.Cancel)
+                DialogResult result= MessageBox.Show("سيتم حذف المجموعة", "حذف المجموعة", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
+                if(result==DialogResult.Cancel)
                 {
                     return;
                 }
                 WebClient wclient = new WebClient();
-                string tk;
+                string reply;
                 try
                 {
-                    tk = wclient.DownloadString(url + "&action=deletegroupe&id=" + ((groups)groupslist[comboBox2.SelectedIndex]).id);
+                    reply = wclient.DownloadString(url + "&action=deletegroupe&id=" + ((groups)groupslist[comboBox2.SelectedIndex]).id);
                 }
                 catch
                 {
-                    tk = "";
+                    reply = "";
                 }
-                if (tk == "success")
+                if (reply == "success")
                 {
                     groupslist.RemoveAt(comboBox2.SelectedIndex);
 
@@ -725,7 +725,7 @@ namespace smspro
                 {
                     MessageBox.Show("خطأ ... لم يتمكن من حذف المجموعة");
                 }
-                int i3 = comboBox2.SelectedIndex;
+                int index = comboBox2.SelectedIndex;
                 comboBox2.Items.Clear();
 
                 for(int i=0;i<groupslist.Count;i++)
@@ -735,7 +735,7 @@ namespace smspro
                 }
                 try
                 {
-                    comboBox2.SelectedIndex = i3;
+                    comboBox2.SelectedIndex = index;
                 }
                 catch
                 {
@@ -752,16 +752,16 @@ namespace smspro
 
         private void gradientNavigationButton11_Click(object sender, EventArgs e)
         {
-            addgroup mm = new addgroup(this);
-            mm.btn_add.Visible = false;
-            mm.btn_edit.Visible = true;
-            mm.name.Text = comboBox2.Text;
+            addgroup ab = new addgroup(this);
+            ab.btn_add.Visible = false;
+            ab.btn_edit.Visible = true;
+            ab.name.Text = comboBox2.Text;
             
-            mm.button1.BackColor = ColorTranslator.FromHtml(((groups)groupslist[comboBox2.SelectedIndex]).Bcolor);
-            mm.colorDialog1.Color = ColorTranslator.FromHtml(((groups)groupslist[comboBox2.SelectedIndex]).Bcolor);
-            mm.Text = "تعديل مجموعة";
-            mm.gindex = comboBox2.SelectedIndex;
-            mm.ShowDialog();
+            ab.button1.BackColor = ColorTranslator.FromHtml(((groups)groupslist[comboBox2.SelectedIndex]).Bcolor);
+            ab.colorDialog1.Color = ColorTranslator.FromHtml(((groups)groupslist[comboBox2.SelectedIndex]).Bcolor);
+            ab.Text = "تعديل مجموعة";
+            ab.gindex = comboBox2.SelectedIndex;
+            ab.ShowDialog();
         }
 
         private void gradientNavigationButton1_Click(object sender, EventArgs e)

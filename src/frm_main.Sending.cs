@@ -16,23 +16,23 @@ namespace smspro
         private void gradientNavigationButton20_Click(object sender, System.EventArgs e)
         {
             this.errorProvider1.Clear();
-            bool flag = false;
+            bool empty = false;
             if (this.t_country.Text == "")
             {
                 this.errorProvider1.SetError(this.t_country, "أدخل البيانات ");
-                flag = true;
+                empty = true;
             }
             else if (this.t_mail.Text == "")
             {
                 this.errorProvider1.SetError(this.t_mail, "أدخل البيانات ");
-                flag = true;
+                empty = true;
             }
             else if (this.t_phone.Text == "")
             {
                 this.errorProvider1.SetError(this.t_phone, "أدخل البيانات ");
-                flag = true;
+                empty = true;
             }
-            if (!flag)
+            if (!empty)
             {
                 DialogResult result = MessageBox.Show("سيتم تعديل البيانات", "تعديل البيانات", MessageBoxButtons.OKCancel, MessageBoxIcon.Question);
                 if (result != DialogResult.Cancel)
@@ -228,16 +228,16 @@ namespace smspro
 			{
 				e.Handled = true;
 				Graphics graphics = e.Graphics;
-				bool flag = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
-				Color forecolor = flag ? e.CellStyle.SelectionForeColor :e.CellStyle.ForeColor;
-				Color backColor = flag ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
+				bool selected = (e.State & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
+				Color forecolor = selected ? e.CellStyle.SelectionForeColor :e.CellStyle.ForeColor;
+				Color backColor = selected ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor;
 				Font phoneFont = new Font("Tahoma", 8.25f, FontStyle.Bold);
 				// Group-link rows take their colors from the item's HTML color strings, but a
 				// selected row still uses the selection colors.
 				if (((phoneitem)this.resultsent[e.RowIndex]).isgrouplink)
 				{
-					backColor = flag ? e.CellStyle.SelectionBackColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).Bcolor);
-					forecolor = flag ? e.CellStyle.SelectionForeColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).forecolor);
+					backColor = selected ? e.CellStyle.SelectionBackColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).Bcolor);
+					forecolor = selected ? e.CellStyle.SelectionForeColor : ColorTranslator.FromHtml(((phoneitem)this.resultsent[e.RowIndex]).forecolor);
 				}
 				string phonename = ((phoneitem)this.resultsent[e.RowIndex]).name;
 				string phonenumber = ((phoneitem)this.resultsent[e.RowIndex]).phone;
@@ -304,27 +304,27 @@ namespace smspro
 
         private void sender_2_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Empty text leaves flag true.
-            bool flag = true;
+            // Empty text leaves allowed true.
+            bool allowed = true;
             for (int i = 0; i < this.sender_2.Text.Length; i++)
             {
-                this.aaaa = this.sender_2.Text[i];
-                // A character from 0x20 to 0x5E keeps flag true. The first character from 0x5F to
+                this.charcode = this.sender_2.Text[i];
+                // A character from 0x20 to 0x5E keeps allowed true. The first character from 0x5F to
                 // 0x7A, such as a lowercase letter, sets it false and ends the scan.
-                if ((this.aaaa >= 0x20) && (this.aaaa < 0x5f))
+                if ((this.charcode >= 0x20) && (this.charcode < 0x5f))
                 {
-                    flag = true;
+                    allowed = true;
                     continue;
                 }
-                if ((this.aaaa > 60) && (this.aaaa < 0x7b))
+                if ((this.charcode > 60) && (this.charcode < 0x7b))
                 {
-                    flag = false;
+                    allowed = false;
                     break;
                 }
             }
             // Convert.ToInt32 throws unless sender_length holds an integer. A key that fails the
             // check is swallowed.
-            if ((e.KeyChar != '\b') && !(((flag && (e.KeyChar > ' ')) && (e.KeyChar < '_')) && (this.sender_2.Text.Length < Convert.ToInt32(this.sender_length))))
+            if ((e.KeyChar != '\b') && !(((allowed && (e.KeyChar > ' ')) && (e.KeyChar < '_')) && (this.sender_2.Text.Length < Convert.ToInt32(this.sender_length))))
             {
                 e.Handled = true;
             }

@@ -24,7 +24,7 @@ namespace smspro
         ArrayList searchitems2 = new ArrayList();
         phoneitem phitem = new phoneitem();
         
-        int aaaa = 0;
+        int charcode = 0;
         bool rtl = false;
         int groupindex = 0;
          const  string FILE_NAME = "d:\\xmlfile.xml";
@@ -297,9 +297,9 @@ namespace smspro
             // previous value.
             for (int i = 0; i < message.Text.Length; i++)
             {
-                aaaa = (int)message.Text[i];
+                charcode = message.Text[i];
 
-                if ((aaaa >= 32 && aaaa < 95) || (aaaa > 60 && aaaa < 123) || message.Text[i] == '\r' || message.Text[i] == '\n')
+                if ((charcode >= 32 && charcode < 95) || (charcode > 60 && charcode < 123) || message.Text[i] == '\r' || message.Text[i] == '\n')
                 {
                     rtl = false;
                 }
@@ -635,14 +635,14 @@ namespace smspro
          this.readmsgs();
 
 
-         DataTable node = new DataTable();
-         node.Columns.Add("msgtext");
-         node.Columns.Add("date");
-         node.Columns.Add("status");
-         node.Rows.Clear(); 
+         DataTable table = new DataTable();
+         table.Columns.Add("msgtext");
+         table.Columns.Add("date");
+         table.Columns.Add("status");
+         table.Rows.Clear(); 
          // The table is bound before it is filled; rows added afterwards still appear through the
          // binding.
-         dataGridView1.DataSource = node;
+         dataGridView1.DataSource = table;
 
 
          foreach (messageitem itm in messageslist)
@@ -656,7 +656,7 @@ namespace smspro
              } 
              catch{}
 
-             node.Rows.Add(itm.msgtext, date,itm.status);
+             table.Rows.Add(itm.msgtext, date,itm.status);
          }
 
 		}
