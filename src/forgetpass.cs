@@ -31,13 +31,7 @@ namespace smspro
 			try
 			{
 				// EscapeDataString keeps the address, including '@', as one query value.
-				text = webClient.DownloadString("http://" + this.sitename + string.Concat(new string[]
-				{
-					"/smspro/api.php?&action=forgetpass&mail=",
-					System.Uri.EscapeDataString(this.mail.Text),
-					"",
-					""
-				}));
+				text = webClient.DownloadString("http://" + this.sitename + "/smspro/api.php?&action=forgetpass&mail=" + System.Uri.EscapeDataString(this.mail.Text));
 			}
 			catch
 			{
@@ -89,13 +83,7 @@ namespace smspro
 				string text;
 				try
 				{
-					text = webClient.DownloadString("http://" + this.sitename + string.Concat(new string[]
-					{
-						"/smspro/api.php?&action=forgetpass&mail=",
-						System.Uri.EscapeDataString(this.mail.Text),
-						"",
-						""
-					}));
+					text = webClient.DownloadString("http://" + this.sitename + "/smspro/api.php?&action=forgetpass&mail=" + System.Uri.EscapeDataString(this.mail.Text));
 				}
 				catch
 				{

@@ -328,15 +328,6 @@ namespace smspro
 
         private void textBox4_TextChanged(object sender, EventArgs e)
         {
-            try
-            {
-
-            }
-            catch
-            {
-            }
-            
-            
             th = new Thread(search);
             try { search(); } catch { }
             
@@ -389,9 +380,7 @@ namespace smspro
             table.Rows.Clear();
 
             dataGridView2.DataSource = table;
-            int groupindex2 = 0;
-
-            groupindex2 = comboBox2.SelectedIndex;
+            int groupindex2 = comboBox2.SelectedIndex;
             if (t_search.Text != "ابحث" & t_search.Text != "")
             {
                 table.Rows.Clear();

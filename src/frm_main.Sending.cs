@@ -182,7 +182,7 @@ namespace smspro
                 string str = "";
                 try
                 {
-                    str = client.DownloadString(((this.url + "&action=deletemsg&id=") + ((messageitem) this.messageslist[this.selectedmsg()]).id));
+                    str = client.DownloadString(this.url + "&action=deletemsg&id=" + ((messageitem)this.messageslist[this.selectedmsg()]).id);
                 }
                 catch
                 {

@@ -535,14 +535,10 @@ namespace smspro
 			// empty.
 			try
 			{
-				// ss always equals i because searchitems was cleared just before the loop. This
-				// keeps each grid row aligned with searchitems.
-				int ss=0;
 				for(int i=0; i<((groups)groupslist[groupindex]).items.Count;i++)
 				{
 					searchitems.Add(((groups)groupslist[groupindex]).items[i]);
-					dataGridView5.Rows.Add(((phoneitem)searchitems[ss]).id.ToString());
-					ss++;
+					dataGridView5.Rows.Add(((phoneitem)searchitems[i]).id.ToString());
 				}
 			}
 			catch{}
@@ -712,12 +708,10 @@ namespace smspro
 	
 			try
 			{
-				int ss=0;
 				for(int i=0; i<((groups)groupslist[groupindex]).items.Count;i++)
 				{
 					searchitems.Add(((groups)groupslist[groupindex]).items[i]);
-					dataGridView5.Rows.Add(((phoneitem)searchitems[ss]).id.ToString());
-					ss++;
+					dataGridView5.Rows.Add(((phoneitem)searchitems[i]).id.ToString());
 				}
 			}
 			catch{}
@@ -809,7 +803,6 @@ namespace smspro
             // The dialog's group list is filled in groupslist order, so the current combo index
             // selects the same group there.
             ab.comboBox2.SelectedIndex = comboBox2.SelectedIndex;
-			ab.comboBox2.SelectedIndex = comboBox2.SelectedIndex;
 			ab.add.Visible=true;
 			ab.btn_edit.Visible =false;
 			ab.ShowDialog();
