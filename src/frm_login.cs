@@ -204,8 +204,8 @@ namespace smspro
             {
                 RegistryKey key = Registry.CurrentUser.CreateSubKey("lanbefen");
 
-                if ((string)key.GetValue("site") != ("اسم الموقع") & (((string)key.GetValue("site", "")).Length != 0)) site.Text = (string)key.GetValue("site");
-                if ((string)key.GetValue("user") != ("اسم المستخدم") & (((string)key.GetValue("user", "")).Length != 0)) user.Text = (string)key.GetValue("user");
+                if ((string)key.GetValue("site") != "اسم الموقع" & (((string)key.GetValue("site", "")).Length != 0)) site.Text = (string)key.GetValue("site");
+                if ((string)key.GetValue("user") != "اسم المستخدم" & (((string)key.GetValue("user", "")).Length != 0)) user.Text = (string)key.GetValue("user");
                 key.Close();
 
                  if (site.Text=="اسم الموقع")

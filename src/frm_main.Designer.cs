@@ -711,7 +711,7 @@ namespace smspro
             this.gradientNavigationButton22.Name = "gradientNavigationButton22";
             this.gradientNavigationButton22.Size = new System.Drawing.Size(105, 28);
             this.gradientNavigationButton22.Text = "عرض";
-            this.gradientNavigationButton22.Click += new System.EventHandler(this.gradientNavigationButton21_Click_1);
+            this.gradientNavigationButton22.Click += new System.EventHandler(this.gradientNavigationButton22_Click);
             // 
             // dataGridView1
             // 

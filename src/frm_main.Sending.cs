@@ -138,7 +138,7 @@ namespace smspro
         {
         }
 
-        private void gradientNavigationButton21_Click_1(object sender, System.EventArgs e)
+        private void gradientNavigationButton22_Click(object sender, System.EventArgs e)
         {
             // The table is rebuilt from messageslist in list order, so table row i holds
             // messageslist[i]. selectedmsg depends on this.
@@ -151,17 +151,17 @@ namespace smspro
             this.dataGridView1.DataSource = table;
             foreach (messageitem item in this.messageslist)
             {
-                string str = "";
+                string date = "";
                 try
                 {
                     // If the stored date does not parse as a number, the date cell stays empty and
                     // the row is still added.
-                    str = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
+                    date = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
                 }
                 catch
                 {
                 }
-                table.Rows.Add(new object[] { item.msgtext, str, item.status });
+                table.Rows.Add(new object[] { item.msgtext, date, item.status });
             }
         }
 
@@ -206,15 +206,15 @@ namespace smspro
                     this.dataGridView1.DataSource = table;
                     foreach (messageitem item in this.messageslist)
                     {
-                        string str2 = "";
+                        string date = "";
                         try
                         {
-                            str2 = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
+                            date = Convert.ToString(ConvertFromUnixTimestamp(Convert.ToDouble(item.date)));
                         }
                         catch
                         {
                         }
-                        table.Rows.Add(new object[] { item.msgtext, str2, item.status });
+                        table.Rows.Add(new object[] { item.msgtext, date, item.status });
                     }
                 }
             }
